@@ -69,6 +69,7 @@ namespace BSUNAT_V1
         {
             Mostrar_Formulario_Detalle_Mensaje = false;
             objMensajeSUNAT = new clsMensajeSUNAT();
+            fechaHoy = DateTime.Now.ToString("dd/MM/yyy");
 
             // The browser is never added to a form, so it runs hidden. Each call to cs_pxIniciar
             // replaces it and starts navigation again.
@@ -196,6 +197,138 @@ namespace BSUNAT_V1
                 MessageBox.Show("Error bandeja de conexión de SUNAT::::: " + ex.Message);
             }
             #endregion ERROR
+        }
+
+        /// <summary>
+        /// Reads the mailbox once the login is sent. It acts only on a page that has finished
+        /// loading; each step navigates the hidden browser and a later tick reads what it loads.
+        /// </summary>
+        private void tmrSUNAT_Tick(object sender, EventArgs e)
+        {
+            cs_cmContador_Para_Determinar_el_Caso_de_Accion_del_TIMERSUNAT++;
+            if (cs_cmWbrSunat.ReadyState != WebBrowserReadyState.Complete)
+            {
+                return;
+            }
+            string url = cs_cmWbrSunat.Url.AbsoluteUri;
+            string listaMensajes = "https://ww1.sunat.gob.pe/ol-ti-itvisornoti/visor/listNotiMenPag?tipoMsj=1&codCarpeta=00&codEtiqueta=&page=1&des_asunto=&codMensaje=&tipoOrden=NADA";
+            HtmlElement errorSunat = cs_cmWbrSunat.Document.GetElementById("spanMensajeError");
+
+            //CLAVE RECHAZADA: no se vuelve a enviar
+            if (cs_cmWbrSunat.DocumentText.Contains("txtContrasena") && errorSunat != null &&
+                !string.IsNullOrWhiteSpace(errorSunat.InnerText))
+            {
+                numero_intentos_fallidos++;
+                tmrSUNAT.Enabled = false;
+                MessageBox.Show(errorSunat.InnerText);
+                txtRuc.Enabled = true;
+                txtUsuario.Enabled = true;
+                txtClave.Enabled = true;
+                btnInciar.Enabled = true;
+                lblMensajeCarga.Visible = false;
+                lblEstado.Text = "ESTADO";
+                pbCargando.Image = global::BSUNAT_V1.Properties.Resources.Sell_50;
+            }
+            //SESION INICIADA
+            else if (cs_cmWbrSunat.DocumentText.Contains("btnSalir"))
+            {
+                cs_cmWbrSunat.Navigate(new System.Uri(listaMensajes));
+            }
+            //BANDEJA DE MENSAJES
+            else if (url.Contains("listNotiMenPag"))
+            {
+                var dato = new JavaScriptSerializer().Deserialize<dynamic>(cs_cmWbrSunat.DocumentText);
+                dgvMensajeria.Rows.Clear();
+                contador_mensajes_nuevos = 0;
+                DataGridViewRow nuevo = null;
+                foreach (Dictionary<string, object> mensaje in dato["rows"])
+                {
+                    int fila = dgvMensajeria.Rows.Add(dgvMensajeria.Rows.Count + 1, Convert.ToString(mensaje["codMensaje"]),
+                                                      Convert.ToString(mensaje["fecPublica"]), Convert.ToString(mensaje["desAsunto"]));
+                    if (Convert.ToString(mensaje["fecPublica"]).StartsWith(fechaHoy))
+                    {
+                        contador_mensajes_nuevos++;
+                        nuevo = dgvMensajeria.Rows[fila];
+                        nuevo.DefaultCellStyle.BackColor = Color.DodgerBlue;
+                        nuevo.DefaultCellStyle.ForeColor = Color.White;
+                    }
+                }
+
+                if (notificacion == null)
+                {
+                    notificacion = new clsNotificación();
+                }
+                DataGridViewRow pendiente = cs_fxMensajeNuevoSinNotificar();
+                if (pendiente != null)
+                {
+                    string eItem = @"https://ww1.sunat.gob.pe/ol-ti-itvisornoti/visor/obtenerDetalleNotiMen?codigoMensaje=JJJ&tipoMsj=1&_=1463919982919".Replace("JJJ", pendiente.Cells[1].Value.ToString());
+                    Mostrar_Formulario_Detalle_Mensaje = false;
+                    cs_cmWbrSunat.Navigate(new System.Uri(eItem));
+                    return;
+                }
+
+                tmrSUNAT.Enabled = false;
+                if (contador_mensajes_nuevos == 1)
+                {
+                    SetBalloonTip("Mensaje", nuevo.Cells[3].Value.ToString(), nuevo.Cells[1].Value.ToString());
+                }
+                else if (contador_mensajes_nuevos > 1)
+                {
+                    SetBalloonTip("Mensajes", "Tiene " + contador_mensajes_nuevos + " mensajes nuevos de SUNAT", "");
+                }
+                if (contador_mensajes_nuevos > 0)
+                {
+                    ntMensajeEmergente.ShowBalloonTip(5000);
+                }
+                lblMensajeCarga.Text = "Nada que Mostrar";
+                lblMensajeCarga.Visible = dgvMensajeria.Rows.Count == 0;
+                lblEstado.Text = "Conectado";
+                pbCargando.Image = global::BSUNAT_V1.Properties.Resources.Sell_50;
+                btnInciar.Enabled = true;
+            }
+            //MENSAJE NUEVO: su texto ya está en objMensajeSUNAT.mensaje
+            else if (url.Contains("obtenerDetalleNotiMen") && !Mostrar_Formulario_Detalle_Mensaje &&
+                     objMensajeSUNAT.mensaje != null)
+            {
+                // Stopped while the alerts go out, so that a MessageBox of theirs is not met by
+                // another tick on the same page.
+                tmrSUNAT.Enabled = false;
+                DataGridViewRow pendiente = cs_fxMensajeNuevoSinNotificar();
+                objMensajeSUNAT.codigo = pendiente.Cells[1].Value.ToString();
+                objMensajeSUNAT.fecha = pendiente.Cells[2].Value.ToString();
+                objMensajeSUNAT.asunto = pendiente.Cells[3].Value.ToString();
+
+                foreach (List<string> lsRow in new clsDireccionElectronica().cs_fxSeleccionarTodoCorreoElectronico())
+                {
+                    EnvioCorreoElectronico(lsRow[1], objMensajeSUNAT.asunto, objMensajeSUNAT.mensaje);
+                }
+                if (textMessage == null)
+                {
+                    textMessage = new msTw();
+                }
+                textMessage.Main(objMensajeSUNAT.asunto);
+                notificacion.cs_pxRegistrarNotificacion(objMensajeSUNAT.codigo);
+
+                objMensajeSUNAT = new clsMensajeSUNAT();
+                cs_cmWbrSunat.Navigate(new System.Uri(listaMensajes));
+                tmrSUNAT.Enabled = true;
+            }
+        }
+
+        /// <summary>
+        /// The first row of today that notificacion has not recorded, or null.
+        /// </summary>
+        private DataGridViewRow cs_fxMensajeNuevoSinNotificar()
+        {
+            foreach (DataGridViewRow fila in dgvMensajeria.Rows)
+            {
+                if (fila.Cells[2].Value.ToString().StartsWith(fechaHoy) &&
+                    !notificacion.cs_fxExisteNotificacion(fila.Cells[1].Value.ToString()))
+                {
+                    return fila;
+                }
+            }
+            return null;
         }
         #endregion eventos de SUNAT
 
