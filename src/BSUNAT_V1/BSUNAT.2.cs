@@ -310,6 +310,7 @@ namespace BSUNAT_V1
         {
             if (e.KeyCode == Keys.Enter)
             {
+                btnInciar.PerformClick();
             }
         }
 

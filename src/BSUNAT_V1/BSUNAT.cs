@@ -359,10 +359,10 @@ namespace BSUNAT_V1
                 int var_digito_Diferencia = 11 - var_digito_verificado;
                 int var_idDigitoValido = 0;
 
-                // A difference of 10 or 11 cannot be one digit, so both map to 1 here.
+                // A difference of 10 cannot be one digit and maps to 0; 11 maps to 1.
                 if (var_digito_Diferencia == 10)
                 {
-                    var_idDigitoValido = 1;
+                    var_idDigitoValido = 0;
                 }
                 else if (var_digito_Diferencia == 11)
                 {
@@ -455,9 +455,7 @@ namespace BSUNAT_V1
             #endregion VALIDACION CONEXION SUNAT
 
             #region RUC
-            // These checks read the stored contribuyente values, not the text boxes. The text
-            // boxes are copied in only after every check passes.
-            if (cs_cmContribuyente.cs_prRUC == null)
+            if (txtRuc.Text.Trim() == "")
             {
                 MessageBox.Show("El campo RUC no debe estar Vacio");
                 txtRuc.Clear();
@@ -467,7 +465,7 @@ namespace BSUNAT_V1
             #endregion
 
             #region USUARIO
-            else if (cs_cmContribuyente.cs_prUSUARIO == null)
+            else if (txtUsuario.Text.Trim() == "")
             {
                 MessageBox.Show("El campo USUARIO no debe estar Vacio");
                 txtUsuario.Clear();
@@ -478,7 +476,7 @@ namespace BSUNAT_V1
             #endregion
 
             #region CLAVE
-            else if (cs_cmContribuyente.cs_prCLAVE == null)
+            else if (txtClave.Text.Trim() == "")
             {
                 MessageBox.Show("El campo CONTRASEÑA no debe estar Vacio");
                 txtClave.Clear();

@@ -48,5 +48,16 @@ namespace BSUNAT_V1.Tests
             Assert.True(new clsNotificación().cs_fxExisteNotificacion(codigo));
             Assert.False(notificacion.cs_fxExisteNotificacion(Guid.NewGuid().ToString()));
         }
+
+        [Fact]
+        public void ValidacionRuc_acepta_el_digito_correcto_y_rechaza_otro()
+        {
+            using (BSUNAT formulario = new BSUNAT(""))
+            {
+                Assert.True(formulario.ValidacionRuc("20131312955"));
+                Assert.True(formulario.ValidacionRuc("20100070970"));
+                Assert.False(formulario.ValidacionRuc("20100070971"));
+            }
+        }
     }
 }
