@@ -285,6 +285,7 @@ namespace BSUNAT_V1
                 lblEstado.Text = "Conectado";
                 pbCargando.Image = global::BSUNAT_V1.Properties.Resources.Sell_50;
                 btnInciar.Enabled = true;
+                cs_cmWbrSunat.Navigate("https://e-menu.sunat.gob.pe/cl-ti-itmenu/MenuInternet.htm?pestana=*&agrupacion=*");
             }
             //MENSAJE NUEVO: su texto ya está en objMensajeSUNAT.mensaje
             else if (url.Contains("obtenerDetalleNotiMen") && !Mostrar_Formulario_Detalle_Mensaje &&
