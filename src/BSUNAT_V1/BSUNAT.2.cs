@@ -43,6 +43,11 @@ namespace BSUNAT_V1
         /// </summary>
         private void dgvMensajeria_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // An empty grid has no current row, and a row without a code has no message to open.
+            if (this.dgvMensajeria.CurrentRow == null || this.dgvMensajeria.CurrentRow.Cells[1].Value == null)
+            {
+                return;
+            }
             //1Ir   //Carga el Formulario para ver los detalles del que fue clickeado
             string eItem = @"https://ww1.sunat.gob.pe/ol-ti-itvisornoti/visor/obtenerDetalleNotiMen?codigoMensaje=JJJ&tipoMsj=1&_=1463919982919".Replace("JJJ", this.dgvMensajeria.CurrentRow.Cells[1].Value.ToString());
             // The flag is set before Navigate, so it already holds when this navigation's events
@@ -274,22 +279,24 @@ namespace BSUNAT_V1
             {
                 string SourceBase = "";
 
-                System.Net.Mail.MailMessage EmailMensaje = new System.Net.Mail.MailMessage();
-                System.Net.Mail.SmtpClient SMTP_Client = new System.Net.Mail.SmtpClient(ECliente);
-                EmailMensaje.From = new System.Net.Mail.MailAddress(REmail, ENombre, System.Text.Encoding.UTF8);
-                EmailMensaje.Subject = AsuntoMensaje;
-                SourceBase += "<h1>Estimado cliente usted tiene un mensaje nuevo de SUNAT: </h1><br>";
-                SourceBase += Mensaje + "<br><br>";
-                SourceBase += "<h3>Servicio de Alerta Contribuyente - ALCON </h3><br>";
-                EmailMensaje.Body = SourceBase;
-                EmailMensaje.BodyEncoding = System.Text.Encoding.UTF8;
-                EmailMensaje.IsBodyHtml = true;
-                EmailMensaje.To.Add(DEDestinatario);
-                // A non-numeric port throws here and ends in the catch below.
-                SMTP_Client.Port = Convert.ToInt32(EPuerto);
-                SMTP_Client.Credentials = new System.Net.NetworkCredential(EUsuario, EPassword);
-                SMTP_Client.EnableSsl = true;
-                SMTP_Client.Send(EmailMensaje);
+                using (System.Net.Mail.MailMessage EmailMensaje = new System.Net.Mail.MailMessage())
+                using (System.Net.Mail.SmtpClient SMTP_Client = new System.Net.Mail.SmtpClient(ECliente))
+                {
+                    EmailMensaje.From = new System.Net.Mail.MailAddress(REmail, ENombre, System.Text.Encoding.UTF8);
+                    EmailMensaje.Subject = AsuntoMensaje;
+                    SourceBase += "<h1>Estimado cliente usted tiene un mensaje nuevo de SUNAT: </h1><br>";
+                    SourceBase += Mensaje + "<br><br>";
+                    SourceBase += "<h3>Servicio de Alerta Contribuyente - ALCON </h3><br>";
+                    EmailMensaje.Body = SourceBase;
+                    EmailMensaje.BodyEncoding = System.Text.Encoding.UTF8;
+                    EmailMensaje.IsBodyHtml = true;
+                    EmailMensaje.To.Add(DEDestinatario);
+                    // A non-numeric port throws here and ends in the catch below.
+                    SMTP_Client.Port = Convert.ToInt32(EPuerto);
+                    SMTP_Client.Credentials = new System.Net.NetworkCredential(EUsuario, EPassword);
+                    SMTP_Client.EnableSsl = true;
+                    SMTP_Client.Send(EmailMensaje);
+                }
             }
             catch (Exception e)
             {

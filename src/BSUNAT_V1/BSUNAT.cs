@@ -72,7 +72,11 @@ namespace BSUNAT_V1
             fechaHoy = DateTime.Now.ToString("dd/MM/yyy");
 
             // The browser is never added to a form, so it runs hidden. Each call to cs_pxIniciar
-            // replaces it and starts navigation again.
+            // disposes the previous one, replaces it and starts navigation again.
+            if (cs_cmWbrSunat != null)
+            {
+                cs_cmWbrSunat.Dispose();
+            }
             cs_cmWbrSunat = new WebBrowser(); ;
 
             cs_cmContador_Para_Determinar_el_Caso_de_Accion_del_TIMERSUNAT = 0;
@@ -385,9 +389,10 @@ namespace BSUNAT_V1
                 }
 
             }
-            catch (Exception ex)
+            catch (FormatException)
             {
-                throw ex;
+                // A character that is not a digit makes the RUC invalid.
+                return false;
             }
         }
         #endregion

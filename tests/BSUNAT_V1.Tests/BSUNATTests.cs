@@ -1,4 +1,6 @@
 using System;
+using System.Reflection;
+using System.Windows.Forms;
 using BSUNAT_V1;
 using Xunit;
 
@@ -57,6 +59,19 @@ namespace BSUNAT_V1.Tests
                 Assert.True(formulario.ValidacionRuc("20131312955"));
                 Assert.True(formulario.ValidacionRuc("20100070970"));
                 Assert.False(formulario.ValidacionRuc("20100070971"));
+                Assert.False(formulario.ValidacionRuc("2010007097A"));
+            }
+        }
+
+        [Fact]
+        public void doble_clic_en_la_cabecera_de_la_lista_vacia_no_abre_nada()
+        {
+            using (BSUNAT formulario = new BSUNAT(""))
+            {
+                BindingFlags privado = BindingFlags.Instance | BindingFlags.NonPublic;
+                DataGridView lista = (DataGridView)typeof(BSUNAT).GetField("dgvMensajeria", privado).GetValue(formulario);
+                typeof(BSUNAT).GetMethod("dgvMensajeria_CellDoubleClick", privado).Invoke(formulario, new object[] { lista, new DataGridViewCellEventArgs(1, -1) });
+                Assert.Null(lista.CurrentRow);
             }
         }
     }
