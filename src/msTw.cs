@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 class msTw
 {
-    public void Main(string mensaje)
+    public void EnviarMensaje(string mensaje)
     {
         /// Find your Account Sid and Token at twilio.com / console /
         string accountSid = "YOUR_ACCOUNT_SID";

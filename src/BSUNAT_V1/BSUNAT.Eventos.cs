@@ -49,11 +49,11 @@ namespace BSUNAT_V1
                 return;
             }
             //1Ir   //Carga el Formulario para ver los detalles del que fue clickeado
-            string eItem = @"https://ww1.sunat.gob.pe/ol-ti-itvisornoti/visor/obtenerDetalleNotiMen?codigoMensaje=JJJ&tipoMsj=1&_=1463919982919".Replace("JJJ", this.dgvMensajeria.CurrentRow.Cells[1].Value.ToString());
+            string urlDetalle = @"https://ww1.sunat.gob.pe/ol-ti-itvisornoti/visor/obtenerDetalleNotiMen?codigoMensaje=JJJ&tipoMsj=1&_=1463919982919".Replace("JJJ", this.dgvMensajeria.CurrentRow.Cells[1].Value.ToString());
             // The flag is set before Navigate, so it already holds when this navigation's events
             // are raised.
             this.Mostrar_Formulario_Detalle_Mensaje = true;
-            this.cs_cmWbrSunat.Navigate(new System.Uri(eItem));
+            this.cs_cmWbrSunat.Navigate(new System.Uri(urlDetalle));
 
             //1Fin
             dgvMensajeria.CurrentRow.DefaultCellStyle.BackColor = Color.White;
@@ -141,9 +141,9 @@ namespace BSUNAT_V1
         {
             if (TipoDeCaso == "Mensaje") //si el primero es Mensaje -> el titulo del globo
             {
-                string eItem = @"https://ww1.sunat.gob.pe/ol-ti-itvisornoti/visor/obtenerDetalleNotiMen?codigoMensaje=JJJ&tipoMsj=1&_=1463919982919".Replace("JJJ", codigoM);
+                string urlDetalle = @"https://ww1.sunat.gob.pe/ol-ti-itvisornoti/visor/obtenerDetalleNotiMen?codigoMensaje=JJJ&tipoMsj=1&_=1463919982919".Replace("JJJ", codigoM);
                 this.Mostrar_Formulario_Detalle_Mensaje = true;
-                this.cs_cmWbrSunat.Navigate(new System.Uri(eItem));
+                this.cs_cmWbrSunat.Navigate(new System.Uri(urlDetalle));
             }
             else if (TipoDeCaso == "Mensajes")
             {

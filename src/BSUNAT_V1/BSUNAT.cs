@@ -265,9 +265,9 @@ namespace BSUNAT_V1
                 DataGridViewRow pendiente = cs_fxMensajeNuevoSinNotificar();
                 if (pendiente != null)
                 {
-                    string eItem = @"https://ww1.sunat.gob.pe/ol-ti-itvisornoti/visor/obtenerDetalleNotiMen?codigoMensaje=JJJ&tipoMsj=1&_=1463919982919".Replace("JJJ", pendiente.Cells[1].Value.ToString());
+                    string urlDetalle = @"https://ww1.sunat.gob.pe/ol-ti-itvisornoti/visor/obtenerDetalleNotiMen?codigoMensaje=JJJ&tipoMsj=1&_=1463919982919".Replace("JJJ", pendiente.Cells[1].Value.ToString());
                     Mostrar_Formulario_Detalle_Mensaje = false;
-                    cs_cmWbrSunat.Navigate(new System.Uri(eItem));
+                    cs_cmWbrSunat.Navigate(new System.Uri(urlDetalle));
                     return;
                 }
 
@@ -311,7 +311,7 @@ namespace BSUNAT_V1
                 {
                     textMessage = new msTw();
                 }
-                textMessage.Main(objMensajeSUNAT.asunto);
+                textMessage.EnviarMensaje(objMensajeSUNAT.asunto);
                 notificacion.cs_pxRegistrarNotificacion(objMensajeSUNAT.codigo);
 
                 objMensajeSUNAT = new clsMensajeSUNAT();
@@ -403,16 +403,16 @@ namespace BSUNAT_V1
         /// </summary>
         public int conteoRegistroDeCorreosElectronicos()
         {
-            clsDireccionElectronica objLimpiar = new clsDireccionElectronica();
+            clsDireccionElectronica objDireccionElectronica = new clsDireccionElectronica();
 
-            List<List<string>> lsLimpiarTodo = objLimpiar.cs_fxSeleccionarTodoCorreoElectronico();
-            int vopxCont_Correos = 0;
-            foreach (List<string> lsRow in lsLimpiarTodo)
+            List<List<string>> lsCorreos = objDireccionElectronica.cs_fxSeleccionarTodoCorreoElectronico();
+            int cantidadCorreos = 0;
+            foreach (List<string> lsRow in lsCorreos)
             {
-                vopxCont_Correos++;
+                cantidadCorreos++;
             }
 
-            return vopxCont_Correos;
+            return cantidadCorreos;
         }
 
         #endregion
