@@ -13,7 +13,7 @@ class msTw
             var twilio = new Twilio.TwilioRestClient(accountSid, authToken);
             // Sends from the first number to the second with the caller's text; any failure,
             // including bad credentials or network errors, ends in the same dialog.
-            Twilio.Message message = twilio.SendMessage("+15555550100", "+51900000001", mensaje);
+            twilio.SendMessage("+15555550100", "+51900000001", mensaje);
         }
         catch (Exception)
         {

@@ -1,6 +1,6 @@
-// Stand-in for the old Twilio REST client that msTw calls (TwilioRestClient, SendMessage, Message);
+// Stand-in for the old Twilio REST client that msTw calls (TwilioRestClient, SendMessage);
 // no served package has that API. It sends no SMS: SendMessage appends from, to and body as one
-// line to sms-outbox.txt in the working folder and returns a Message.
+// line to sms-outbox.txt in the working folder.
 using System;
 using System.IO;
 
@@ -12,14 +12,9 @@ namespace Twilio
         {
         }
 
-        public Message SendMessage(string from, string to, string body)
+        public void SendMessage(string from, string to, string body)
         {
             File.AppendAllText("sms-outbox.txt", from + "\t" + to + "\t" + body + Environment.NewLine);
-            return new Message();
         }
-    }
-
-    public class Message
-    {
     }
 }

@@ -48,14 +48,13 @@ namespace BSUNAT_V1
             {
                 return;
             }
-            //1Ir   //Carga el Formulario para ver los detalles del que fue clickeado
+            //Carga el Formulario para ver los detalles del que fue clickeado
             string urlDetalle = @"https://ww1.sunat.gob.pe/ol-ti-itvisornoti/visor/obtenerDetalleNotiMen?codigoMensaje=JJJ&tipoMsj=1&_=1463919982919".Replace("JJJ", this.dgvMensajeria.CurrentRow.Cells[1].Value.ToString());
             // The flag is set before Navigate, so it already holds when this navigation's events
             // are raised.
             this.Mostrar_Formulario_Detalle_Mensaje = true;
             this.cs_cmWbrSunat.Navigate(new System.Uri(urlDetalle));
 
-            //1Fin
             dgvMensajeria.CurrentRow.DefaultCellStyle.BackColor = Color.White;
             dgvMensajeria.CurrentRow.DefaultCellStyle.ForeColor = Color.Black;
         }
@@ -103,9 +102,9 @@ namespace BSUNAT_V1
 
         private void txtRuc_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits and backspace (char 8) pass. Pasted text is not filtered by KeyPress.
+            // Only digits and backspace pass. Pasted text is not filtered by KeyPress.
             // MaxLength caps the RUC at 11 characters.
-            if (!(char.IsNumber(e.KeyChar)) && e.KeyChar != (char)8)
+            if (!(char.IsNumber(e.KeyChar)) && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }
@@ -298,9 +297,8 @@ namespace BSUNAT_V1
                     SMTP_Client.Send(EmailMensaje);
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string x=e.ToString();
                 // Every failure shows this one message, whether it comes from the address, the
                 // port, the credentials or the server.
                 MessageBox.Show("No se pudo enviar el correo, Se alcanzo el Limte Permitido");

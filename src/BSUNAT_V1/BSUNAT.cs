@@ -17,11 +17,7 @@ namespace BSUNAT_V1
 
         WebBrowser cs_cmWbrSunat;
 
-        /// <summary>
-        /// "yyy" prints the year with at least three digits, which gives four digits for current
-        /// years.
-        /// </summary>
-        string fechaHoy = DateTime.Now.ToString("dd/MM/yyy");
+        string fechaHoy = DateTime.Now.ToString("dd/MM/yyyy");
         int contador_mensajes_nuevos = 0;
         int numero_intentos_fallidos = 0;
 
@@ -53,7 +49,7 @@ namespace BSUNAT_V1
         #endregion
 
 
-        #region KONSTRUKTOR
+        #region CONSTRUCTOR
         public BSUNAT(string RUC)
         {
             InitializeComponent();
@@ -69,7 +65,7 @@ namespace BSUNAT_V1
         {
             Mostrar_Formulario_Detalle_Mensaje = false;
             objMensajeSUNAT = new clsMensajeSUNAT();
-            fechaHoy = DateTime.Now.ToString("dd/MM/yyy");
+            fechaHoy = DateTime.Now.ToString("dd/MM/yyyy");
 
             // The browser is never added to a form, so it runs hidden. Each call to cs_pxIniciar
             // disposes the previous one, replaces it and starts navigation again.
@@ -77,7 +73,7 @@ namespace BSUNAT_V1
             {
                 cs_cmWbrSunat.Dispose();
             }
-            cs_cmWbrSunat = new WebBrowser(); ;
+            cs_cmWbrSunat = new WebBrowser();
 
             cs_cmContador_Para_Determinar_el_Caso_de_Accion_del_TIMERSUNAT = 0;
 
